@@ -1,0 +1,180 @@
+using dept.Models;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+
+namespace dept.Controllers
+{
+
+    public class AdminhomeController : Controller
+    {
+        deptEntities4 db = new deptEntities4();
+
+        // GET: Adminhome
+        public ActionResult Index()
+        {
+            return View();
+        }
+        public ActionResult Aadmin()
+        {
+            return View();
+        }
+        public ActionResult add()
+        {
+            return View();
+        }
+        public ActionResult delete()
+        {
+            return View();
+        }
+        public ActionResult deladmin(int id)
+        {
+            if (Session["user_name"] != null)
+            {
+                product recd = db.products.First(x => x.product_id == id);
+                db.products.Remove(recd);
+                db.SaveChanges();
+                return RedirectToAction("Aadmin");
+            }
+            else
+            {
+                return RedirectToAction("index");
+            }
+        }
+
+
+        public ActionResult view()
+        {
+            if (Session["user_name"] != null)
+            {
+                return (View(db.products.ToList()));
+            }
+            else
+            {
+                return RedirectToAction("index");
+            }
+        }
+        public ActionResult widgets()
+        {
+            if (Session["user_name"] != null)
+            {
+                return View();
+            }
+            else
+            {
+                return RedirectToAction("index");
+            }
+        }
+
+        public ActionResult logout()
+        {
+            Session["user_name"] = null;
+            Session.Abandon();
+            return RedirectToAction("index");
+        }
+
+        public ActionResult viewdb()
+        {
+            if (Session["user_name"] != null)
+            {
+                return (View(db.products.ToList()));
+            }
+            else
+            {
+                return RedirectToAction("index");
+            }
+        }
+
+        public ActionResult feedback()
+        {
+            if (Session["user_name"] != null)
+            {
+                return (View(db.orderDetails.ToList()));
+            }
+            else
+            {
+                return RedirectToAction("index");
+            }
+
+        }
+        [HttpPost]
+        public ActionResult addadmin(HttpPostedFileBase file)
+        {
+            if (Session["user_name"] != null)
+            {
+                
+                string fileName = Path.GetFileName(file.FileName);
+                string path = Server.MapPath("~/pimg/" + fileName);
+                file.SaveAs(path);
+
+
+
+
+                string name = Request["name"];
+                string price = Request["price"];
+                string stok = Request["quant"];
+                string catagory = Request["cat"];
+                string odd = Request["odd"];
+                product repord = new product();
+
+                repord.name = name;
+                repord.price = price;
+                repord.catagory = catagory;
+                repord.user_id = 1;
+                repord.stock = stok;
+                repord.Images = fileName;
+                db.products.Add(repord);
+                db.SaveChanges();
+                return RedirectToAction("Aadmin");
+            }
+            else
+            {
+                return RedirectToAction("index");
+            }
+        }
+        public ActionResult adminlogin()
+        {
+
+
+
+            string name = Request["user_name"];
+            string password = Request["Password"];
+            if (db.users.Any(x => x.user_name == name && x.Password == password && x.type == "admin"))
+            {
+                Session["user_name"] = "jdoe";
+                return RedirectToAction("../Adminhome/Aadmin");
+
+            }
+            if (db.users.Any(x => x.user_name == name && x.Password == password && x.type == "user"))
+            {
+                return RedirectToAction("../home/index");
+            }
+            
+            else
+            {
+                return RedirectToAction("../home/err");
+            }
+        }
+        public ActionResult Update(int id)
+        {
+
+            product filterspr = db.products.First(s => s.product_id == id);
+
+            return View(filterspr);
+        }
+        public ActionResult EditOK(int id)
+        {
+            product store = db.products.First(x => x.product_id == id);
+            store.name = Request["name"];
+            store.price = Request["price"];
+            store.stock = Request["quant"];
+            store.catagory = Request["cat"];
+            db.SaveChanges();
+            return RedirectToAction("Aadmin");
+        }
+
+    }
+}

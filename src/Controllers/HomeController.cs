@@ -1,0 +1,111 @@
+using dept.Models;
+using System;
+using System.Web;
+using System.Web.Mvc;
+
+namespace dept.Controllers
+{
+    public class homeController : Controller
+    {
+        deptEntities4 db = new deptEntities4();
+
+        public ActionResult Index()
+        {
+            return View();
+        }
+        public ActionResult meat()
+        {
+            return View();
+        }
+
+        
+
+        public ActionResult aboutus()
+        {
+            return View();
+        }
+
+        public ActionResult catagory()
+        {
+            return View();
+        }
+        public ActionResult contact()
+        {
+            return View();
+        }
+        public ActionResult contactus()
+        {
+            string item = Request["name"];
+            string email = Request["email"];
+            string company = Request["company"];
+            string website = Request["website"];
+            string price = Request["message"];
+            orderDetail repord = new orderDetail();
+            
+            repord.item = item;
+            repord.email = email;
+            repord.company = company;
+            repord.website = website;
+            repord.price = price;
+            db.orderDetails.Add(repord);
+            db.SaveChanges();
+                return RedirectToAction("contact");
+            
+        }
+        public ActionResult dairy()
+        {
+            return View();
+        }
+        public ActionResult err()
+        {
+            return View();
+        }
+
+        public ActionResult fruits()
+        {
+            return View();
+        }
+        public ActionResult signup()
+        {
+            return View();
+        }
+        public ActionResult spices()
+        {
+            return View();
+        }
+
+
+
+        public ActionResult SaveData()
+        {
+            string user_name = Request["name"];
+            string email = Request["email"];
+            string password = Request["password"];
+            string address = Request["address"];
+            string cnic = Request["cnic"];
+            string phone_no = Request["phone_no"];
+            string type = Request["role"];
+
+            user obj = new user();
+
+            obj.user_name = user_name;
+            obj.email = email;
+            obj.Password = password;
+            obj.address = address;
+            obj.cnic = cnic;
+            obj.phone_no = phone_no;
+            obj.type = type;
+            db.users.Add(obj);
+            db.SaveChanges();
+
+
+            return RedirectToAction("../Adminhome/index");
+
+
+        }
+
+
+
+
+    }
+}
