@@ -1,0 +1,1 @@
+<%@ Application Inherits="dept.MvcApplication" Language="C#" %>
