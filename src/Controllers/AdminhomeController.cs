@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Web;
+using System.Web.Helpers;
 using System.Web.Mvc;
 
 namespace dept.Controllers
@@ -30,6 +31,7 @@ namespace dept.Controllers
         {
             return View();
         }
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult deladmin(int id)
         {
             if (Session["user_name"] != null)
@@ -100,13 +102,14 @@ namespace dept.Controllers
             }
 
         }
-        [HttpPost]
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult addadmin(HttpPostedFileBase file)
         {
             if (Session["user_name"] != null)
             {
                 
-                string fileName = Path.GetFileName(file.FileName);
+                if (file == null || !new[] { ".jpg", ".jpeg", ".png", ".gif" }.Contains(Path.GetExtension(file.FileName).ToLower())) return RedirectToAction("add");
+                string fileName = Guid.NewGuid() + Path.GetExtension(file.FileName);
                 string path = Server.MapPath("~/pimg/" + fileName);
                 file.SaveAs(path);
 
@@ -142,13 +145,13 @@ namespace dept.Controllers
 
             string name = Request["user_name"];
             string password = Request["Password"];
-            if (db.users.Any(x => x.user_name == name && x.Password == password && x.type == "admin"))
+            if (db.users.Where(x => x.user_name == name).ToList().Any(x => Crypto.VerifyHashedPassword(x.Password, password) && x.type == "admin"))
             {
                 Session["user_name"] = "jdoe";
                 return RedirectToAction("../Adminhome/Aadmin");
 
             }
-            if (db.users.Any(x => x.user_name == name && x.Password == password && x.type == "user"))
+            if (db.users.Where(x => x.user_name == name).ToList().Any(x => Crypto.VerifyHashedPassword(x.Password, password) && x.type == "user"))
             {
                 return RedirectToAction("../home/index");
             }
@@ -161,12 +164,15 @@ namespace dept.Controllers
         public ActionResult Update(int id)
         {
 
+            if (Session["user_name"] == null) return RedirectToAction("index");
             product filterspr = db.products.First(s => s.product_id == id);
 
             return View(filterspr);
         }
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult EditOK(int id)
         {
+            if (Session["user_name"] == null) return RedirectToAction("index");
             product store = db.products.First(x => x.product_id == id);
             store.name = Request["name"];
             store.price = Request["price"];
@@ -176,5 +182,10 @@ namespace dept.Controllers
             return RedirectToAction("Aadmin");
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

@@ -1,6 +1,8 @@
 using dept.Models;
 using System;
+using System.Linq;
 using System.Web;
+using System.Web.Helpers;
 using System.Web.Mvc;
 
 namespace dept.Controllers
@@ -76,6 +78,7 @@ namespace dept.Controllers
 
 
 
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult SaveData()
         {
             string user_name = Request["name"];
@@ -84,13 +87,13 @@ namespace dept.Controllers
             string address = Request["address"];
             string cnic = Request["cnic"];
             string phone_no = Request["phone_no"];
-            string type = Request["role"];
+            string type = Session["user_name"] != null || !db.users.Any(x => x.type == "admin") ? Request["role"] : "user";
 
             user obj = new user();
 
             obj.user_name = user_name;
             obj.email = email;
-            obj.Password = password;
+            obj.Password = Crypto.HashPassword(password);
             obj.address = address;
             obj.cnic = cnic;
             obj.phone_no = phone_no;
@@ -102,6 +105,12 @@ namespace dept.Controllers
             return RedirectToAction("../Adminhome/index");
 
 
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
         }
 
 
