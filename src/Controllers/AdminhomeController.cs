@@ -145,13 +145,14 @@ namespace dept.Controllers
 
             string name = Request["user_name"];
             string password = Request["Password"];
-            if (db.users.Where(x => x.user_name == name).ToList().Any(x => Crypto.VerifyHashedPassword(x.Password, password) && x.type == "admin"))
+            var named = db.users.Where(x => x.user_name == name).ToList();
+            if (named.Any(x => Crypto.VerifyHashedPassword(x.Password, password) && x.type == "admin"))
             {
                 Session["user_name"] = "jdoe";
                 return RedirectToAction("../Adminhome/Aadmin");
 
             }
-            if (db.users.Where(x => x.user_name == name).ToList().Any(x => Crypto.VerifyHashedPassword(x.Password, password) && x.type == "user"))
+            if (named.Any(x => Crypto.VerifyHashedPassword(x.Password, password) && x.type == "user"))
             {
                 return RedirectToAction("../home/index");
             }
