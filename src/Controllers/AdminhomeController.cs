@@ -120,7 +120,6 @@ namespace dept.Controllers
                 string price = Request["price"];
                 string stok = Request["quant"];
                 string catagory = Request["cat"];
-                string odd = Request["odd"];
                 product repord = new product();
 
                 repord.name = name;
