@@ -120,15 +120,15 @@ namespace dept.Controllers
                 string price = Request["price"];
                 string stok = Request["quant"];
                 string catagory = Request["cat"];
-                product repord = new product();
+                product record = new product();
 
-                repord.name = name;
-                repord.price = price;
-                repord.catagory = catagory;
-                repord.user_id = 1;
-                repord.stock = stok;
-                repord.Images = fileName;
-                db.products.Add(repord);
+                record.name = name;
+                record.price = price;
+                record.catagory = catagory;
+                record.user_id = 1;
+                record.stock = stok;
+                record.Images = fileName;
+                db.products.Add(record);
                 db.SaveChanges();
                 return RedirectToAction("Aadmin");
             }
@@ -165,19 +165,19 @@ namespace dept.Controllers
         {
 
             if (Session["user_name"] == null) return RedirectToAction("index");
-            product filterspr = db.products.First(s => s.product_id == id);
+            product record = db.products.First(s => s.product_id == id);
 
-            return View(filterspr);
+            return View(record);
         }
         [HttpPost, ValidateAntiForgeryToken]
         public ActionResult EditOK(int id)
         {
             if (Session["user_name"] == null) return RedirectToAction("index");
-            product store = db.products.First(x => x.product_id == id);
-            store.name = Request["name"];
-            store.price = Request["price"];
-            store.stock = Request["quant"];
-            store.catagory = Request["cat"];
+            product record = db.products.First(x => x.product_id == id);
+            record.name = Request["name"];
+            record.price = Request["price"];
+            record.stock = Request["quant"];
+            record.catagory = Request["cat"];
             db.SaveChanges();
             return RedirectToAction("Aadmin");
         }

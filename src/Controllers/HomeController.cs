@@ -42,14 +42,14 @@ namespace dept.Controllers
             string company = Request["company"];
             string website = Request["website"];
             string price = Request["message"];
-            orderDetail repord = new orderDetail();
+            orderDetail record = new orderDetail();
             
-            repord.item = item;
-            repord.email = email;
-            repord.company = company;
-            repord.website = website;
-            repord.price = price;
-            db.orderDetails.Add(repord);
+            record.item = item;
+            record.email = email;
+            record.company = company;
+            record.website = website;
+            record.price = price;
+            db.orderDetails.Add(record);
             db.SaveChanges();
                 return RedirectToAction("contact");
             
