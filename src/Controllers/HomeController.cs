@@ -37,18 +37,18 @@ namespace dept.Controllers
         }
         public ActionResult contactus()
         {
-            string item = Request["name"];
+            string name = Request["name"];
             string email = Request["email"];
             string company = Request["company"];
             string website = Request["website"];
-            string price = Request["message"];
+            string message = Request["message"];
             orderDetail record = new orderDetail();
             
-            record.item = item;
+            record.item = name;
             record.email = email;
             record.company = company;
             record.website = website;
-            record.price = price;
+            record.price = message;
             db.orderDetails.Add(record);
             db.SaveChanges();
                 return RedirectToAction("contact");
