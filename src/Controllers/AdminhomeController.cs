@@ -144,14 +144,14 @@ namespace dept.Controllers
 
             string name = Request["user_name"];
             string password = Request["Password"];
-            var named = db.users.Where(x => x.user_name == name).ToList();
-            if (named.Any(x => Crypto.VerifyHashedPassword(x.Password, password) && x.type == "admin"))
+            var matches = db.users.Where(x => x.user_name == name).ToList().Where(x => Crypto.VerifyHashedPassword(x.Password, password)).ToList();
+            if (matches.Any(x => x.type == "admin"))
             {
                 Session["user_name"] = "jdoe";
                 return RedirectToAction("../Adminhome/Aadmin");
 
             }
-            if (named.Any(x => Crypto.VerifyHashedPassword(x.Password, password) && x.type == "user"))
+            if (matches.Any(x => x.type == "user"))
             {
                 return RedirectToAction("../home/index");
             }
